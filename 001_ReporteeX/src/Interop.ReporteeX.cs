@@ -176,6 +176,111 @@ namespace ReporteeX
     }
     
     /// <summary>
+    /// Dispatch interface of the viewer control; each member is called by its DispId.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    // New GUID: the type library's own interface GUID is not in these files.
+    [System.Runtime.InteropServices.GuidAttribute("B71023C7-074E-437C-86AB-8FC58DD5651D")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IReporteeXForm
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(-512)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")]
+        stdole.IFontDisp get_Font();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(-512)]
+        void let_Font([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")] stdole.IFontDisp Value);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(-512)]
+        void set_Font([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")] ref stdole.IFontDisp Value);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(-552)]
+        void AboutBox();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(226)]
+        void ShowReport([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ReportFile);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(227)]
+        void ClearReport();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(228)]
+        void PrintReport([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] string PrinterName);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(229)]
+        void AddParam([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ParamName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(233)]
+        void AddParamStr([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ParamName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(234)]
+        void ExportToPDF([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string path);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(235)]
+        void ExportToXLS([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string path);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(236)]
+        void ExportToHTML([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string path);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(237)]
+        void ExportToFP3([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string path);
+    }
+    
+    /// <summary>
+    /// Managed events of the outgoing interface IReporteeXFormEvents.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IReporteeXFormEvents_Event
+    {
+        
+        event IReporteeXFormEvents_OnActivateEventHandler OnActivate;
+        
+        event IReporteeXFormEvents_OnClickEventHandler OnClick;
+        
+        event IReporteeXFormEvents_OnCreateEventHandler OnCreate;
+        
+        event IReporteeXFormEvents_OnDblClickEventHandler OnDblClick;
+        
+        event IReporteeXFormEvents_OnDestroyEventHandler OnDestroy;
+        
+        event IReporteeXFormEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        event IReporteeXFormEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        event IReporteeXFormEvents_OnMouseEnterEventHandler OnMouseEnter;
+        
+        event IReporteeXFormEvents_OnMouseLeaveEventHandler OnMouseLeave;
+        
+        event IReporteeXFormEvents_OnPaintEventHandler OnPaint;
+    }
+    
+    /// <summary>
+    /// Coclass interface: new ReporteeXForm() creates a ReporteeXFormClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    // New GUID: the same as IReporteeXForm, its default interface.
+    [System.Runtime.InteropServices.GuidAttribute("B71023C7-074E-437C-86AB-8FC58DD5651D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ReporteeXFormClass))]
+    public interface ReporteeXForm : IReporteeXForm, IReporteeXFormEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// Coclass for the hosted viewer control. Its members carry no managed body: each call goes
     /// through COM by its DispId, so a DispId must match the control's type library or the call
     /// reaches the wrong member or fails at run time.
@@ -275,6 +380,26 @@ namespace ReporteeX
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(237)]
         public virtual extern void ExportToFP3([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string path);
+        
+        public virtual extern event IReporteeXFormEvents_OnActivateEventHandler OnActivate;
+        
+        public virtual extern event IReporteeXFormEvents_OnClickEventHandler OnClick;
+        
+        public virtual extern event IReporteeXFormEvents_OnCreateEventHandler OnCreate;
+        
+        public virtual extern event IReporteeXFormEvents_OnDblClickEventHandler OnDblClick;
+        
+        public virtual extern event IReporteeXFormEvents_OnDestroyEventHandler OnDestroy;
+        
+        public virtual extern event IReporteeXFormEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        public virtual extern event IReporteeXFormEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event IReporteeXFormEvents_OnMouseEnterEventHandler OnMouseEnter;
+        
+        public virtual extern event IReporteeXFormEvents_OnMouseLeaveEventHandler OnMouseLeave;
+        
+        public virtual extern event IReporteeXFormEvents_OnPaintEventHandler OnPaint;
     }
 }
 #pragma warning restore CS1591
