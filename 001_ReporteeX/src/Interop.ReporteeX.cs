@@ -273,7 +273,7 @@ namespace ReporteeX
     /// Coclass interface: new ReporteeXForm() creates a ReporteeXFormClass.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    // New GUID: the same as IReporteeXForm, its default interface.
+    // The GUID of its default interface IReporteeXForm (a new one, as said there).
     [System.Runtime.InteropServices.GuidAttribute("B71023C7-074E-437C-86AB-8FC58DD5651D")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ReporteeXFormClass))]
     public interface ReporteeXForm : IReporteeXForm, IReporteeXFormEvents_Event
