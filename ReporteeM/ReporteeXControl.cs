@@ -581,7 +581,7 @@ namespace ReporteeM
             // otherwise repeat every second.
             reportTimer.Enabled = false;
             // Parameters are added in slot order 0..9, and only pairs where both name and value
-            // are non-empty; e.g. Param3 "5" with ParamName3 unset sends nothing for slot 3.
+            // are non-empty; e.g. Param3 "5" with ParamName3 unset sends nothing for slot 2.
             for (int i = 0; i < MaxParamsCount; i++)
             {
                 if (!string.IsNullOrEmpty(paramsList[i]) && !string.IsNullOrEmpty(paramsNameList[i]))
